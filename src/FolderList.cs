@@ -38,9 +38,11 @@ namespace GarsaFen
         public int Add(FolderList NewItem)
         {
             FolderList Temp = new FolderList();
-            Temp = NewItem;
-            // Links the caller's own object, so adding the same node twice makes it point to
-            // itself and later walks never end.
+            // The list links a node of its own, so the same item can be added more than once.
+            Temp.foldername = NewItem.foldername;
+            Temp.folderpath = NewItem.folderpath;
+            Temp.record = NewItem.record;
+            Temp.type = NewItem.type;
             Temp.Next = Head;
             Head = Temp;
             // Returns the count before this add.
@@ -49,9 +51,8 @@ namespace GarsaFen
         public FolderList Retrieve(int Position)
         {
             FolderList Temp = Head;
-            // Position 0 is the newest entry; a negative position also gives Head, and a position
-            // past the end gives null.
-            for (int index = 0; index < Position && Temp != null; Temp = Temp.Next, index++)
+            // Position 0 is the newest entry; a position before the start or past the end gives null.
+            for (int index = 0; index != Position && Temp != null; Temp = Temp.Next, index++)
             {
             }
 
@@ -59,14 +60,14 @@ namespace GarsaFen
         }
         public bool Delete()
         {
-            // Only the second node is unlinked, so the head always stays.
-            if (Head == null || Head.Next == null)
+            // The newest node is unlinked.
+            if (Head == null)
             {
                 return false;
             }
 
-            FolderList Temp = Head.Next;
-            Head.Next = Temp.Next;
+            FolderList Temp = Head;
+            Head = Temp.Next;
             ListCount--;
             return true;
         }
