@@ -69,6 +69,7 @@ namespace Tests
 			EvaluationsDlg notice = Notice("");
 			notice.Show();
 			ActivateSoftware opened = null;
+			bool modal = false;
 			Timer timer = new Timer();
 			timer.Interval = 100;
 			timer.Tick += (sender, e) =>
@@ -79,7 +80,7 @@ namespace Tests
 					{
 						timer.Stop();
 						opened = (ActivateSoftware)form;
-						Assert.True(opened.Modal);
+						modal = opened.Modal;
 						opened.Close();
 						return;
 					}
@@ -88,6 +89,7 @@ namespace Tests
 			timer.Start();
 			Control<Button>(notice, "activateButton").PerformClick();
 			notice.Close();
+			Assert.True(modal);
 			Assert.Same(notice.pd, opened.pd);
 			Assert.Same(notice.lc, opened.lc);
 		}
