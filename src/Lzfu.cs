@@ -14,42 +14,41 @@ namespace GarsaFen
             this.convertLittleEndianBytesToLong(data, 0, 4);
             // This is the declared output size, and it is clamped below before it is used to
             // allocate.
-            int num2 = (int) this.convertLittleEndianBytesToLong(data, 4, 8);
+            int outputSize = (int) this.convertLittleEndianBytesToLong(data, 4, 8);
             // This value picks the format: compressed, stored as is, or unknown, which yields an
             // empty string.
-            int num3 = (int) this.convertLittleEndianBytesToLong(data, 8, 12);
+            int compressionType = (int) this.convertLittleEndianBytesToLong(data, 8, 12);
             this.convertLittleEndianBytesToLong(data, 12, 0x10);
-            if (num3 == 0x75465a4c)
+            if (compressionType == 0x75465a4c)
             {
                 // Every two input bytes expand to at most 17 output bytes, so the
                 // output can never exceed nine times the input length.
                 long maxLength = Math.Min((long) data.Length * 9, int.MaxValue);
-                if ((num2 < 0) || (num2 > maxLength))
+                if ((outputSize < 0) || (outputSize > maxLength))
                 {
-                    num2 = (int) maxLength;
+                    outputSize = (int) maxLength;
                 }
-                byte[] destinationArray = new byte[num2];
-                int destinationIndex = 0;
+                byte[] output = new byte[outputSize];
+                int outputIndex = 0;
                 // This 4096-byte ring dictionary starts filled with LZFU_HEADER, and new bytes are
                 // written right after it.
-                byte[] sourceArray = new byte[0x1000];
+                byte[] dictionary = new byte[0x1000];
                 try
                 {
-                    byte[] buffer2 = Encoding.ASCII.GetBytes(this.LZFU_HEADER);
-                    Array.Copy(buffer2, 0, sourceArray, 0, this.LZFU_HEADER.Length);
+                    Array.Copy(Encoding.ASCII.GetBytes(this.LZFU_HEADER), 0, dictionary, 0, this.LZFU_HEADER.Length);
                 }
                 catch (Exception)
                 {
                 }
-                int num6 = this.LZFU_HEADER.Length;
+                int writePosition = this.LZFU_HEADER.Length;
                 int index = 0x10;
-                while ((index < (data.Length - 2)) && (destinationIndex < destinationArray.Length))
+                while ((index < (data.Length - 2)) && (outputIndex < output.Length))
                 {
                     // Each flag byte governs the next eight items, lowest bit first. A set bit
                     // means a two-byte dictionary reference and a clear bit means one literal
                     // byte.
                     int flags = data[index++] & 0xff;
-                    for (int bit = 0; (bit < 8) && (destinationIndex < destinationArray.Length); bit++)
+                    for (int bit = 0; (bit < 8) && (outputIndex < output.Length); bit++)
                     {
                         bool isReference = (flags & 1) == 1;
                         flags >>= 1;
@@ -65,15 +64,15 @@ namespace GarsaFen
                             try
                             {
                                 int position = offset;
-                                for (int i = 0; (i < length) && (destinationIndex < destinationArray.Length); i++)
+                                for (int i = 0; (i < length) && (outputIndex < output.Length); i++)
                                 {
-                                    destinationArray[destinationIndex++] = sourceArray[position];
+                                    output[outputIndex++] = dictionary[position];
                                     // Each copied byte is written back into the dictionary as it
                                     // goes, so a reference that overlaps the write position
                                     // repeats bytes it has just produced.
-                                    sourceArray[num6] = sourceArray[position];
-                                    num6++;
-                                    num6 %= 0x1000;
+                                    dictionary[writePosition] = dictionary[position];
+                                    writePosition++;
+                                    writePosition %= 0x1000;
                                     position++;
                                     position %= 0x1000;
                                 }
@@ -84,21 +83,21 @@ namespace GarsaFen
                         }
                         else
                         {
-                            sourceArray[num6] = data[index];
-                            num6++;
-                            num6 %= 0x1000;
-                            destinationArray[destinationIndex++] = data[index++];
+                            dictionary[writePosition] = data[index];
+                            writePosition++;
+                            writePosition %= 0x1000;
+                            output[outputIndex++] = data[index++];
                         }
                     }
                 }
-                return this.BytesToStringConverted(destinationArray);
+                return this.BytesToStringConverted(output);
             }
-            if (num3 == 0x414c454d)
+            if (compressionType == 0x414c454d)
             {
                 // Stored bodies are the bytes after the 16-byte header, taken without decoding.
-                byte[] buffer3 = new byte[data.Length - 0x10];
-                Array.Copy(data, 0x10, buffer3, 0, data.Length - 0x10);
-                return this.BytesToStringConverted(buffer3);
+                byte[] body = new byte[data.Length - 0x10];
+                Array.Copy(data, 0x10, body, 0, data.Length - 0x10);
+                return this.BytesToStringConverted(body);
             }
             return "";
         }
@@ -106,15 +105,13 @@ namespace GarsaFen
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string BytesToStringConverted(byte[] bytes)
         {
-            string str2;
             using (MemoryStream stream = new MemoryStream(bytes))
             {
                 using (StreamReader reader = new StreamReader(stream))
                 {
-                    str2 = reader.ReadToEnd();
+                    return reader.ReadToEnd();
                 }
             }
-            return str2;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
