@@ -268,9 +268,8 @@ namespace GarsaFen
 				ReleaseCapture();
 				// Releasing mouse capture, then posting WM_NCLBUTTONDOWN with HT_CAPTION, makes
 				// Windows treat the press as a click on the title bar, so the system runs the drag
-				// loop and the window moves with the mouse. HT_CAPTION is 2, the literal passed
-				// here.
-				SendMessage(base.Handle, WM_NCLBUTTONDOWN, 2, 0);
+				// loop and the window moves with the mouse.
+				SendMessage(base.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
 			}
 		}
 	}
