@@ -66,8 +66,7 @@ namespace GarsaFen
                 return false;
             }
 
-            FolderList Temp = Head;
-            Head = Temp.Next;
+            Head = Head.Next;
             ListCount--;
             return true;
         }
